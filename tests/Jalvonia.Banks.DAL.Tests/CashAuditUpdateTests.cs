@@ -124,7 +124,6 @@ public class CashAuditUpdateTests
 
         Assert.Equal(1, await mo.PutCashAuditIDAsync("CA2", "`Remark` = @Note, `Paytype` = @Kind, `Amount` = @Kind * 10", "second", 3));
 
-        Assert.Equal("second", TestDb.Column("Remark")[1]);
         Assert.Equal(3, TestDb.Column("Paytype")[1]);
         Assert.Equal(30L, TestDb.Column("Amount")[1]);
         Assert.Equal(new object[] { null, "second", null }, TestDb.Column("Remark"));
