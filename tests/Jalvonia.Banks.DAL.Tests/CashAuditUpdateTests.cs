@@ -20,26 +20,31 @@ public class CashAuditUpdateTests
     /// <summary>The column that a setter such as PutFromModeByPKAsync, UpdateUserIDAsync or SetPaytypeAsync names.</summary>
     static string ColumnOf(string setter) => Regex.Replace(setter, "^(Put|Update|Set)|(ByPK)?(Async)?$", "");
 
-    /// <summary>A value of the setter's value parameter type that no seeded record holds.</summary>
-    static object NewValue(Type type) =>
-        type == typeof(int) ? 7 : type == typeof(long) ? 2500L : type == typeof(float) ? 1.5f
-        : type == typeof(string) ? "new" : new DateTime(2026, 8, 1, 10, 20, 30);
+    static MethodInfo Setter(string name) => ColumnSetters.Single(m => m.Name == name);
 
-    static async Task<int> Invoke(Sc_cash_auditMO mo, string setter, params object[] args)
+    /// <summary>A value of the setter's value parameter type, the one before tm_, that no seeded record holds.</summary>
+    static object NewValue(MethodInfo setter)
     {
-        var method = ColumnSetters.Single(m => m.Name == setter);
-        var result = method.Invoke(mo, args.Append(null).ToArray());
+        var type = setter.GetParameters()[^2].ParameterType;
+        return type == typeof(int) ? 7 : type == typeof(long) ? 2500L : type == typeof(float) ? 1.5f
+            : type == typeof(string) ? "new" : new DateTime(2026, 8, 1, 10, 20, 30);
+    }
+
+    static async Task<int> Invoke(Sc_cash_auditMO mo, MethodInfo setter, params object[] args)
+    {
+        var result = setter.Invoke(mo, args.Append(null).ToArray());
         return result is Task<int> task ? await task : (int)result;
     }
 
     [Theory]
     [MemberData(nameof(ByKeySetters))]
-    public async Task ByKeySetterChangesOnlyThatRecord(string setter)
+    public async Task ByKeySetterChangesOnlyThatRecord(string name)
     {
         var mo = TestDb.Reset();
-        var column = ColumnOf(setter);
+        var setter = Setter(name);
+        var column = ColumnOf(name);
         var before = TestDb.Column(column);
-        var value = NewValue(ColumnSetters.Single(m => m.Name == setter).GetParameters()[1].ParameterType);
+        var value = NewValue(setter);
 
         Assert.Equal(1, await Invoke(mo, setter, "CA2", value));
         Assert.Equal(new[] { before[0], value, before[2] }, TestDb.Column(column));
@@ -47,13 +52,14 @@ public class CashAuditUpdateTests
 
     [Theory]
     [MemberData(nameof(WholeTableSetters))]
-    public async Task WholeTableSetterChangesEveryRecord(string setter)
+    public async Task WholeTableSetterChangesEveryRecord(string name)
     {
         var mo = TestDb.Reset();
-        var value = NewValue(ColumnSetters.Single(m => m.Name == setter).GetParameters()[0].ParameterType);
+        var setter = Setter(name);
+        var value = NewValue(setter);
 
         Assert.Equal(3, await Invoke(mo, setter, value));
-        Assert.Equal(new[] { value, value, value }, TestDb.Column(ColumnOf(setter)));
+        Assert.Equal(new[] { value, value, value }, TestDb.Column(ColumnOf(name)));
     }
 
     [Fact]
