@@ -101,6 +101,7 @@ namespace TinyFx.Data.MySql
         private MySqlCommand CreateCommand(string sql, IEnumerable<MySqlParameter> paras, TransactionManager tm_)
         {
             var command = new MySqlCommand(sql);
+            command.Parameters.AddRange(paras.ToArray());
             if (tm_ == null)
                 command.Connection = OpenConnection();
             else
@@ -108,7 +109,6 @@ namespace TinyFx.Data.MySql
                 command.Transaction = (MySqlTransaction)tm_.GetTransaction(OpenConnection);
                 command.Connection = command.Transaction.Connection;
             }
-            command.Parameters.AddRange(paras.ToArray());
             return command;
         }
 

@@ -83,6 +83,17 @@ public class CashAuditUpdateTests
         Assert.Equal(new object[] { "by values", "by parameters", "in a transaction" }, TestDb.Column("Remark"));
     }
 
+    [Fact]
+    public async Task AStatementThatFailsToBindGivesBackItsConnection()
+    {
+        TestDb.Reset();
+        var oneConnection = new MySqlConnectionStringBuilder(TestDb.ConnectionString) { MaximumPoolSize = 1, ConnectionTimeout = 3 };
+        var mo = new Sc_cash_auditMO(oneConnection.ConnectionString);
+
+        await Assert.ThrowsAnyAsync<Exception>(() => mo.PutCashAuditIDAsync("CA1", "`Status` = @Status, `Remark` = @Remark", 4));
+        Assert.Equal(1, await mo.PutCashAuditIDAsync("CA1", "`Status` = @Status", 4));
+    }
+
     [Theory]
     [InlineData(false)]
     [InlineData(true)]
